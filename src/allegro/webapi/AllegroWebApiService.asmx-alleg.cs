@@ -21,12 +21,12 @@ namespace zentarel.allegro.webapi {
         private void OndoCancelRefundFormsOperationCompleted(object arg) {
             // With no subscriber the result is dropped, including any Error from the call. Callers
             // using the async form must subscribe before calling to see failures.
-            if ((this.doCancelRefundFormsCompleted != null)) {
+            if ((this.av != null)) {
                 // InvokeAsync always hands back an InvokeCompletedEventArgs here. The callback
                 // runs on the synchronization context captured when InvokeAsync was called, so a
                 // call started on the Windows Forms UI thread completes on that thread.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doCancelRefundFormsCompleted(this, new doCancelRefundFormsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.av(this, new doCancelRefundFormsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -65,9 +65,9 @@ namespace zentarel.allegro.webapi {
         }
 
         private void OndoCancelRefundWarningsOperationCompleted(object arg) {
-            if ((this.doCancelRefundWarningsCompleted != null)) {
+            if ((this.aw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doCancelRefundWarningsCompleted(this, new doCancelRefundWarningsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aw(this, new doCancelRefundWarningsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -102,9 +102,9 @@ namespace zentarel.allegro.webapi {
         }
 
         private void OndoChangeItemFieldsOperationCompleted(object arg) {
-            if ((this.doChangeItemFieldsCompleted != null)) {
+            if ((this.ax != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doChangeItemFieldsCompleted(this, new doChangeItemFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ax(this, new doChangeItemFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -145,9 +145,9 @@ namespace zentarel.allegro.webapi {
         }
 
         private void OndoChangePriceItemOperationCompleted(object arg) {
-            if ((this.doChangePriceItemCompleted != null)) {
+            if ((this.ay != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doChangePriceItemCompleted(this, new doChangePriceItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ay(this, new doChangePriceItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,9 +188,9 @@ namespace zentarel.allegro.webapi {
         }
 
         private void OndoChangeQuantityItemOperationCompleted(object arg) {
-            if ((this.doChangeQuantityItemCompleted != null)) {
+            if ((this.az != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doChangeQuantityItemCompleted(this, new doChangeQuantityItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.az(this, new doChangeQuantityItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -227,9 +227,9 @@ namespace zentarel.allegro.webapi {
         }
 
         private void OndoCheckExternalKeyOperationCompleted(object arg) {
-            if ((this.doCheckExternalKeyCompleted != null)) {
+            if ((this.ba != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doCheckExternalKeyCompleted(this, new doCheckExternalKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ba(this, new doCheckExternalKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -260,9 +260,9 @@ namespace zentarel.allegro.webapi {
         }
 
         private void OndoCheckItemDescriptionOperationCompleted(object arg) {
-            if ((this.doCheckItemDescriptionCompleted != null)) {
+            if ((this.bb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doCheckItemDescriptionCompleted(this, new doCheckItemDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bb(this, new doCheckItemDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -295,9 +295,9 @@ namespace zentarel.allegro.webapi {
         }
 
         private void OndoCheckNewAuctionOperationCompleted(object arg) {
-            if ((this.doCheckNewAuctionCompleted != null)) {
+            if ((this.bc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doCheckNewAuctionCompleted(this, new doCheckNewAuctionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bc(this, new doCheckNewAuctionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -332,9 +332,9 @@ namespace zentarel.allegro.webapi {
         }
 
         private void OndoCheckNewAuctionExtOperationCompleted(object arg) {
-            if ((this.doCheckNewAuctionExtCompleted != null)) {
+            if ((this.bd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doCheckNewAuctionExtCompleted(this, new doCheckNewAuctionExtCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bd(this, new doCheckNewAuctionExtCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -367,9 +367,9 @@ namespace zentarel.allegro.webapi {
         }
 
         private void OndoCreateItemTemplateOperationCompleted(object arg) {
-            if ((this.doCreateItemTemplateCompleted != null)) {
+            if ((this.be != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doCreateItemTemplateCompleted(this, new doCreateItemTemplateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.be(this, new doCreateItemTemplateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -414,9 +414,9 @@ namespace zentarel.allegro.webapi {
         /// event args' results.
         /// </summary>
         private void OndoFeedbackOperationCompleted(object arg) {
-            if ((this.doFeedbackCompleted != null)) {
+            if ((this.bf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doFeedbackCompleted(this, new doFeedbackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bf(this, new doFeedbackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -447,6 +447,13 @@ namespace zentarel.allegro.webapi {
             this.InvokeAsync("doFeedbackMany", new object[] {
                         sessionhandle,
                         feedbackslist}, this.doFeedbackManyOperationCompleted, userState);
+        }
+        
+        private void OndoFeedbackManyOperationCompleted(object arg) {
+            if ((this.bg != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bg(this, new doFeedbackManyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -71,4 +71,172 @@ namespace zentarel.pl.gov.edeklaracje.test_bramka {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.0.30319.17929")]
+    [System.Serializable]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Xml.Serialization.XmlType(AnonymousType=true, Namespace="https://bramka.e-deklaracje.mf.gov.pl/xsd")]
+    [System.Xml.Serialization.XmlRoot(Namespace="https://bramka.e-deklaracje.mf.gov.pl/xsd", IsNullable=false)]
+    public partial class sendDocumentResponse {
+        
+private string refIdField;
+        
+        private int statusField;
+        
+        private string statusOpisField;
+        
+        public string refId {
+            get {
+                return this.refIdField;
+            }
+            set {
+                this.refIdField = value;
+            }
+        }
+        
+        public int status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        public string statusOpis {
+            get {
+                return this.statusOpisField;
+            }
+            set {
+                this.statusOpisField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.0.30319.17929")]
+    [System.Serializable]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Xml.Serialization.XmlType(AnonymousType=true, Namespace="https://bramka.e-deklaracje.mf.gov.pl/xsd")]
+    [System.Xml.Serialization.XmlRoot(Namespace="https://bramka.e-deklaracje.mf.gov.pl/xsd", IsNullable=false)]
+    public partial class sendUnsignDocumentResponse {
+        
+private string refIdField;
+        
+        private int statusField;
+        
+        private string statusOpisField;
+        
+        public string refId {
+            get {
+                return this.refIdField;
+            }
+            set {
+                this.refIdField = value;
+            }
+        }
+        
+        public int status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        public string statusOpis {
+            get {
+                return this.statusOpisField;
+            }
+            set {
+                this.statusOpisField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.0.30319.17929")]
+    [System.Serializable]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Xml.Serialization.XmlType(AnonymousType=true, Namespace="https://bramka.e-deklaracje.mf.gov.pl/xsd")]
+    [System.Xml.Serialization.XmlRoot(Namespace="https://bramka.e-deklaracje.mf.gov.pl/xsd", IsNullable=false)]
+    public partial class sendDocumentWithAttachmentResponse {
+        
+private string refIdField;
+        
+        private int statusField;
+        
+        private string statusOpisField;
+        
+        public string refId {
+            get {
+                return this.refIdField;
+            }
+            set {
+                this.refIdField = value;
+            }
+        }
+        
+        public int status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        public string statusOpis {
+            get {
+                return this.statusOpisField;
+            }
+            set {
+                this.statusOpisField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.0.30319.17929")]
+    [System.Serializable]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Xml.Serialization.XmlType(AnonymousType=true, Namespace="https://bramka.e-deklaracje.mf.gov.pl/xsd")]
+    [System.Xml.Serialization.XmlRoot(Namespace="https://bramka.e-deklaracje.mf.gov.pl/xsd", IsNullable=false)]
+    public partial class requestUPOResponse {
+        
+private string upoField;
+        
+        private int statusField;
+        
+        private string statusOpisField;
+        
+        public string upo {
+            get {
+                return this.upoField;
+            }
+            set {
+                this.upoField = value;
+            }
+        }
+        
+        public int status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        public string statusOpis {
+            get {
+                return this.statusOpisField;
+            }
+            set {
+                this.statusOpisField = value;
+            }
+        }
+    }
 }
