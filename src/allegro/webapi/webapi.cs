@@ -241,6 +241,19 @@ namespace zentarel.allegro.webapi {
         
         private doFindProductByCodeCompletedEventHandler bh;
         
+        /// <remarks/>
+        public AllegroWebApiService() {
+            this.Url = global::zentarel.Properties.Settings.Default.zentarel_allegro_webapi_AllegroWebApiService;
+            if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
+                this.UseDefaultCredentials = true;
+            }
+        }
+        
+        /// <remarks/>
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+        
         private bool IsLocalFileSystemWebService(string url) {
             if (((url == null) 
                         || (url == string.Empty))) {
