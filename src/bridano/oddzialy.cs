@@ -27,8 +27,9 @@ namespace bridano
         #endregion
 
         /// <summary>
-        /// PrintWorkingDirectory is used as an existence probe: any exception, including bad
-        /// credentials or a network error, is reported as "does not exist".
+        /// Listing the folder (its URI ending in '/', so the listing enters it) is used as an
+        /// existence probe: any exception, including a 550 for a missing folder, bad credentials
+        /// or a network error, is reported as "does not exist".
         /// </summary>
         private bool czy_istnieje_katalog(string directoryPath, string ftpUser, string ftpPassword)
         {
@@ -36,9 +37,9 @@ namespace bridano
             bool bRes = true;
             try
             {
-                FtpWebRequest ftpRequest = (FtpWebRequest)WebRequest.Create(directoryPath);
+                FtpWebRequest ftpRequest = (FtpWebRequest)WebRequest.Create(directoryPath + @"/");
                 ftpRequest.Credentials = new NetworkCredential(ftpUser, ftpPassword);
-                ftpRequest.Method = WebRequestMethods.Ftp.PrintWorkingDirectory;
+                ftpRequest.Method = WebRequestMethods.Ftp.ListDirectory;
                 FtpWebResponse response = (FtpWebResponse)ftpRequest.GetResponse();
                 //Directory Exists at this point. 
             }
@@ -93,11 +94,13 @@ namespace bridano
             foreach (string pliki in katalog)
             {
 
-                // Paths are compared as exact strings, so zrodlo must produce exactly these forms,
-                // including case and separators.
-                if (pliki == lokal + @"FIRMA_1\WINP-DATA\KARJED.DBF" || pliki == lokal + @"FIRMA_1\WINP-DATA\KARMAG.DBF" ||
-                    pliki == lokal + @"FIRMA_1\WINP-DATA\KARVAT.DBF" || pliki == lokal + @"FIRMA_1\WINP-MAG\#2012\STANMA.DBF" ||
-                    pliki == lokal + @"FIRMA_1\WINP-MAG\#2012\WYROBY.DBF" || pliki == lokal + @"FIRMA_1\WINP-MAG\#2012\WYROBY.FPT")
+                // Paths are compared as exact strings, built as zrodlo + '\' + file name whatever
+                // separator GetFiles put before the name (Mono puts '/'), so zrodlo must produce
+                // exactly these forms, including case.
+                string plik = zrodlo.TrimEnd('\\') + @"\" + Path.GetFileName(pliki);
+                if (plik == lokal + @"FIRMA_1\WINP-DATA\KARJED.DBF" || plik == lokal + @"FIRMA_1\WINP-DATA\KARMAG.DBF" ||
+                    plik == lokal + @"FIRMA_1\WINP-DATA\KARVAT.DBF" || plik == lokal + @"FIRMA_1\WINP-MAG\#2012\STANMA.DBF" ||
+                    plik == lokal + @"FIRMA_1\WINP-MAG\#2012\WYROBY.DBF" || plik == lokal + @"FIRMA_1\WINP-MAG\#2012\WYROBY.FPT")
                 {
 
                     nazwa_pliku = Path.GetFileName(pliki);

@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
@@ -201,12 +203,17 @@ namespace zentarel.Tests
             Assert.IsType<SoapException>(komentarze.Error);
             Assert.Throws<System.Reflection.TargetInvocationException>(() => komentarze.Result);
 
+            // A server that never answers keeps the call pending until it is cancelled.
+            var milczacy = new TcpListener(IPAddress.Loopback, 0);
+            milczacy.Start();
+            klient.Url = "http://127.0.0.1:" + ((IPEndPoint)milczacy.LocalEndpoint).Port + "/";
             doAddToWatchListCompletedEventArgs obserwowane = null;
             klient.doAddToWatchListCompleted += (s, e) => { obserwowane = e; koniec.Set(); };
             var stan = new object();
             klient.doAddToWatchListAsync(Sesja, new long[] { 1 }, stan);
             klient.CancelAsync(stan);
             Assert.True(koniec.WaitOne(10000));
+            milczacy.Stop();
             Assert.True(obserwowane.Cancelled);
             Assert.Same(stan, obserwowane.UserState);
         }
