@@ -54,7 +54,7 @@ namespace uslugi
             string nazwa = op.Name.LocalName;
             if (nazwa != "doCheckExternalKey" && string.IsNullOrEmpty(Tekst(op, "session-handle") ?? Tekst(op, "session-id")))
                 throw new Blad("ERR_NO_SESSION", "Session handle is empty");
-            var odp = new XElement(Ns + (nazwa + "Response"), new XAttribute(XName.Get("encodingStyle", Program.EnvNs), Enc));
+            var odp = new XElement(Ns + (nazwa + "Response"), new XAttribute(Program.Env + "encodingStyle", Enc));
             odp.Add(Operacja(nazwa, op));
             return odp;
         }

@@ -23,8 +23,7 @@ namespace uslugi
 
     public static class Program
     {
-        public const string EnvNs = "http://schemas.xmlsoap.org/soap/envelope/";
-        static readonly XNamespace Env = EnvNs;
+        public static readonly XNamespace Env = "http://schemas.xmlsoap.org/soap/envelope/";
 
         public static void Main(string[] args)
         {
