@@ -41,6 +41,7 @@ namespace bridano
                 ftpRequest.Credentials = new NetworkCredential(ftpUser, ftpPassword);
                 ftpRequest.Method = WebRequestMethods.Ftp.ListDirectory;
                 FtpWebResponse response = (FtpWebResponse)ftpRequest.GetResponse();
+                response.Close();
                 //Directory Exists at this point. 
             }
             catch
@@ -70,6 +71,8 @@ namespace bridano
             }
             else
             {
+                // The firm's folder must exist before the branch's; creating an existing one fails quietly.
+                zaloz_katalog(@"ftp://" + ftp_adres, firma_nr_klienta);
                 zaloz_katalog(@"ftp://" + ftp_adres + @"/" + firma_nr_klienta, oddzial_klienta);
                 return true;
             }
@@ -82,7 +85,7 @@ namespace bridano
         /// Only the six listed files are copied, matched by full path under lokal; other files in
         /// zrodlo are ignored. Existing targets are overwritten.
         /// </summary>
-        private void kopiuj_pliki(string zrodlo, string cel)
+        private void kopiuj_pliki(string zrodlo, string cel, string rok)
         {
             string nazwa_pliku = "";
             zrodlo = lokal + zrodlo;
@@ -99,8 +102,8 @@ namespace bridano
                 // exactly these forms, including case.
                 string plik = zrodlo.TrimEnd('\\') + @"\" + Path.GetFileName(pliki);
                 if (plik == lokal + @"FIRMA_1\WINP-DATA\KARJED.DBF" || plik == lokal + @"FIRMA_1\WINP-DATA\KARMAG.DBF" ||
-                    plik == lokal + @"FIRMA_1\WINP-DATA\KARVAT.DBF" || plik == lokal + @"FIRMA_1\WINP-MAG\#2012\STANMA.DBF" ||
-                    plik == lokal + @"FIRMA_1\WINP-MAG\#2012\WYROBY.DBF" || plik == lokal + @"FIRMA_1\WINP-MAG\#2012\WYROBY.FPT")
+                    plik == lokal + @"FIRMA_1\WINP-DATA\KARVAT.DBF" || plik == lokal + @"FIRMA_1\WINP-MAG\#" + rok + @"\STANMA.DBF" ||
+                    plik == lokal + @"FIRMA_1\WINP-MAG\#" + rok + @"\WYROBY.DBF" || plik == lokal + @"FIRMA_1\WINP-MAG\#" + rok + @"\WYROBY.FPT")
                 {
 
                     nazwa_pliku = Path.GetFileName(pliki);
@@ -112,12 +115,12 @@ namespace bridano
             }
         }
 
-        private bool kopiuj_stany_podglad()
+        private bool kopiuj_stany_podglad(string rok)
         {
             try
             {
                 string katalog_WINP_DATA = lokal + @"temp\WINP-DATA";
-                string katalog_WINP_MAG = lokal + @"temp\WINP-MAG\2012";
+                string katalog_WINP_MAG = lokal + @"temp\WINP-MAG\" + rok;
 
                 if (!Directory.Exists(katalog_WINP_DATA))
                 {
@@ -128,8 +131,8 @@ namespace bridano
                     Directory.CreateDirectory(katalog_WINP_MAG);
                 }
 
-                kopiuj_pliki(@"FIRMA_1\WINP-DATA\", @"temp\WINP-DATA");
-                kopiuj_pliki(@"FIRMA_1\WINP-MAG\#2012", @"temp\WINP-MAG\2012");
+                kopiuj_pliki(@"FIRMA_1\WINP-DATA\", @"temp\WINP-DATA", rok);
+                kopiuj_pliki(@"FIRMA_1\WINP-MAG\#" + rok, @"temp\WINP-MAG\" + rok, rok);
 
                 return true;
             }
@@ -182,6 +185,8 @@ namespace bridano
         /// </summary>
         private bool pobierz_ftp(string plik, string katalog_lokalny, string ftp_adres, string firma_nr_klienta, string oddzial_klienta, string katalog_ftp, string rok = "")
         {
+            FtpWebResponse response = null;
+            FileStream writeStream = null;
             try
             {
                 // The local folder is created only when katalog_ftp is not "", because the "" case
@@ -208,11 +213,10 @@ namespace bridano
                 // Active mode here, while zaloz_katalog sets UsePassive = true.
                 request.UsePassive = false;
 
-                FtpWebResponse response = (FtpWebResponse)request.GetResponse();
+                response = (FtpWebResponse)request.GetResponse();
                 Stream responseStream = response.GetResponseStream();
 
 
-                FileStream writeStream;
                 if (katalog_ftp == "") { writeStream = new FileStream(lokal + plik, FileMode.Create); }
                 else if (katalog_ftp == "1") { writeStream = new FileStream(lokal + katalog_lokalny + @"/" + plik, FileMode.Create); }
                 else { writeStream = new FileStream(lokal + @"/" + katalog_lokalny + @"/" + plik, FileMode.Create); }
@@ -233,6 +237,14 @@ namespace bridano
             }
             catch
             {
+                if (writeStream != null)
+                {
+                    writeStream.Close();
+                }
+                if (response != null)
+                {
+                    response.Close();
+                }
                 return false;
             }
 
@@ -244,16 +256,15 @@ namespace bridano
         {
             try
             {
-                // The three files go in order; a failed download skips the rest. The result of the
-                // chain does not affect the return value.
+                // The three files go in order; a failed download skips the rest and returns false.
                 if (pobierz_ftp("KARJED.DBF", @"Oddzialy/" + oddzial_klienta + @"/WINP-DATA", ftp_adres, firma_nr_klienta, oddzial_klienta, @"WINP-DATA", ""))
                 {
                     if (pobierz_ftp("KARMAG.DBF", @"Oddzialy/" + oddzial_klienta + @"/WINP-DATA", ftp_adres, firma_nr_klienta, oddzial_klienta, @"WINP-DATA", ""))
                     {
-                        pobierz_ftp("KARVAT.DBF", @"Oddzialy/" + oddzial_klienta + @"/WINP-DATA", ftp_adres, firma_nr_klienta, oddzial_klienta, @"WINP-DATA", "");
+                        return pobierz_ftp("KARVAT.DBF", @"Oddzialy/" + oddzial_klienta + @"/WINP-DATA", ftp_adres, firma_nr_klienta, oddzial_klienta, @"WINP-DATA", "");
                     }
                 }
-                return true;
+                return false;
             }
             catch
             {
@@ -270,10 +281,10 @@ namespace bridano
                 {
                     if (pobierz_ftp("WYROBY.DBF", @"Oddzialy/" + oddzial_klienta + @"/WINP-MAG/#" + rok, ftp_adres, firma_nr_klienta, oddzial_klienta, "WINP-MAG", rok))
                     {
-                        pobierz_ftp("WYROBY.FPT", @"Oddzialy/" + oddzial_klienta + @"/WINP-MAG/#" + rok, ftp_adres, firma_nr_klienta, oddzial_klienta, "WINP-MAG", rok);
+                        return pobierz_ftp("WYROBY.FPT", @"Oddzialy/" + oddzial_klienta + @"/WINP-MAG/#" + rok, ftp_adres, firma_nr_klienta, oddzial_klienta, "WINP-MAG", rok);
                     }
                 }
-                return true;
+                return false;
             }
             catch
             {
@@ -317,6 +328,8 @@ namespace bridano
                     result.Append("\n");
                     line = reader.ReadLine();
                 }
+                reader.Close();
+                response.Close();
                 // to remove the trailing '\n'
                 result.Remove(result.ToString().LastIndexOf('\n'), 1);
 
@@ -348,14 +361,16 @@ namespace bridano
             request.Method = WebRequestMethods.Ftp.DeleteFile;
 
             FtpWebResponse dele = (FtpWebResponse)request.GetResponse();
+            dele.Close();
         }
 
         /// <summary>
         /// Head-office receive. Order matters: OK_odb.xml is uploaded first so a branch calling
         /// wyslij_stany_podglad in the meantime sees it and returns "2" instead of overwriting
         /// files being read. Returns "1" when every listed branch was processed, "2" when some
-        /// branch has no OK_wys.xml yet (the rest of the list is skipped and OK_odb.xml stays on
-        /// the server), "0" on any other exception.
+        /// branch has no OK_wys.xml yet, "0" when a branch's file does not download (in both cases
+        /// the rest of the list is skipped), and OK_odb.xml is then deleted so branches can send;
+        /// "0" on any other exception.
         /// </summary>
         public string odbierz_stany_podglad_wszystkie(string login, string haslo, string ftp_adres, string firma_nr_klienta, string oddzial_klienta, string rok)
         {
@@ -381,6 +396,7 @@ namespace bridano
             try
             {
                 string[] lista_oddzialow = pobierz_liste_oddzialow(login, haslo, ftp_adres, firma_nr_klienta);
+                string wynik = "1";
 
                 // A null list (listing failed) throws here and ends in "0".
                 foreach (string oddzial in lista_oddzialow)
@@ -396,25 +412,31 @@ namespace bridano
                     pobierz_ftp("OK_wys.xml", @"Oddzialy/" + oddzial, ftp_adres, firma_nr_klienta, oddzial, "1", "");
                     if (File.Exists(lokal + @"Oddzialy/" + oddzial + @"/OK_wys.xml"))
                     {
-                        odbierz_stany_podglad_jeden_dat(ftp_adres, firma_nr_klienta, oddzial, "");
-                        odbierz_stany_podglad_jeden_mag(ftp_adres, firma_nr_klienta, oddzial, rok);
+                        bool pobrane = odbierz_stany_podglad_jeden_dat(ftp_adres, firma_nr_klienta, oddzial, "");
+                        pobrane = odbierz_stany_podglad_jeden_mag(ftp_adres, firma_nr_klienta, oddzial, rok) && pobrane;
                         // The local copy is removed so the next run downloads the branch's current
                         // marker again.
                         File.Delete(lokal + @"Oddzialy/" + oddzial + @"/OK_wys.xml");
+                        if (!pobrane)
+                        {
+                            wynik = "0";
+                            break;
+                        }
                     }
                     else
                     {
-                        return "2";
+                        wynik = "2";
+                        break;
                     }
 
                 }
                 try
                 {
-                    // Deleting OK_odb.xml lets branches send again; a failure here still returns
-                    // "1".
+                    // Deleting OK_odb.xml lets branches send again; a failure here does not change
+                    // the result.
                     usun_plik_odbioru(plik_ok, ftp_adres, firma_nr_klienta, oddzial_klienta);
                 }catch { }
-                return "1";
+                return wynik;
             }
             catch
             {
@@ -472,6 +494,7 @@ namespace bridano
             }
             catch (Exception ex)
             {
+                fs.Close();
                 MessageBox.Show(ex.ToString());
                 return false;
             }
@@ -497,7 +520,7 @@ namespace bridano
                 reqFTP.KeepAlive = false;
                 reqFTP.Method = WebRequestMethods.Ftp.MakeDirectory;
                 FtpWebResponse response = (FtpWebResponse)reqFTP.GetResponse();
-
+                response.Close();
 
             }
             catch 
@@ -514,6 +537,7 @@ namespace bridano
             request.Method = WebRequestMethods.Ftp.DeleteFile;
 
             FtpWebResponse dele = (FtpWebResponse)request.GetResponse();
+            dele.Close();
 
 
 
@@ -525,9 +549,9 @@ namespace bridano
 
         /// <summary>
         /// Branch send. Returns "2" without uploading when head office's OK_odb.xml is present, "1"
-        /// after the upload attempt, "0" when the local copy or folder setup throws. OK_wys.xml is
-        /// removed first and uploaded last, so head office only sees it once the data files have
-        /// been sent.
+        /// when every file and the marker were uploaded, "0" when an upload fails or the local copy
+        /// or folder setup throws. OK_wys.xml is removed first and uploaded last, so head office only
+        /// sees it once the data files have been sent.
         /// </summary>
         public string wyslij_stany_podglad(string login, string haslo, string adres_ftp, string firma_nr_klienta, string oddzial_klienta, string rok)
         {
@@ -559,7 +583,7 @@ namespace bridano
                 return "2";
             }
 
-            if (kopiuj_stany_podglad())
+            if (kopiuj_stany_podglad(rok))
             {
                 try
                 {
@@ -574,22 +598,26 @@ namespace bridano
 
 
                     // Each upload in a chain runs only if the previous one succeeded. A failed
-                    // upload still leads to "1" and the OK_wys.xml marker being sent.
+                    // upload returns "0" without sending the OK_wys.xml marker.
+                    bool dane = false, magazyn = false;
                     if (wyslij_ftp(lokal + @"temp\WINP-DATA\KARJED.DBF", adres_ftp, firma_nr_klienta + @"/" + oddzial_klienta + @"/WINP-DATA/"))
                     {
                         if (wyslij_ftp(lokal + @"temp\WINP-DATA\KARMAG.DBF", adres_ftp, firma_nr_klienta + @"/" + oddzial_klienta + @"/WINP-DATA/"))
                         {
-                            wyslij_ftp(lokal + @"temp\WINP-DATA\KARVAT.DBF", adres_ftp, firma_nr_klienta + @"/" + oddzial_klienta + @"/WINP-DATA/");
+                            dane = wyslij_ftp(lokal + @"temp\WINP-DATA\KARVAT.DBF", adres_ftp, firma_nr_klienta + @"/" + oddzial_klienta + @"/WINP-DATA/");
                         }
                     }
 
-                    // The local folder is always 2012 while the remote one is named by rok.
-                    if (wyslij_ftp(lokal + @"temp\WINP-MAG\2012\STANMA.DBF", adres_ftp, firma_nr_klienta + @"/" + oddzial_klienta + @"/WINP-MAG/" + rok + @"/"))
+                    if (wyslij_ftp(lokal + @"temp\WINP-MAG\" + rok + @"\STANMA.DBF", adres_ftp, firma_nr_klienta + @"/" + oddzial_klienta + @"/WINP-MAG/" + rok + @"/"))
                     {
-                        if (wyslij_ftp(lokal + @"temp\WINP-MAG\2012\WYROBY.DBF", adres_ftp, firma_nr_klienta + @"/" + oddzial_klienta + @"/WINP-MAG/" + rok + @"/"))
+                        if (wyslij_ftp(lokal + @"temp\WINP-MAG\" + rok + @"\WYROBY.DBF", adres_ftp, firma_nr_klienta + @"/" + oddzial_klienta + @"/WINP-MAG/" + rok + @"/"))
                         {
-                            wyslij_ftp(lokal + @"temp\WINP-MAG\2012\WYROBY.FPT", adres_ftp, firma_nr_klienta + @"/" + oddzial_klienta + @"/WINP-MAG/" + rok + @"/");
+                            magazyn = wyslij_ftp(lokal + @"temp\WINP-MAG\" + rok + @"\WYROBY.FPT", adres_ftp, firma_nr_klienta + @"/" + oddzial_klienta + @"/WINP-MAG/" + rok + @"/");
                         }
+                    }
+                    if (!dane || !magazyn)
+                    {
+                        return "0";
                     }
                     System.IO.StreamWriter zapis = new System.IO.StreamWriter(plik_ok);
                     zapis.WriteLine("wee343$$^Fervc FEFER%$%@@#");
@@ -601,9 +629,9 @@ namespace bridano
                         {
                             File.Delete(lokal + plik_ok);
                         }
-                        
+                        return "1";
                     }
-                    return "1";
+                    return "0";
                 }
                 catch
                 {

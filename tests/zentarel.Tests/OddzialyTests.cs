@@ -39,25 +39,28 @@ namespace zentarel.Tests
             return Path.Combine(Path.GetTempPath(), "oddzialy-" + Guid.NewGuid().ToString("N"));
         }
 
-        void ZalozFirme()
-        {
-            var mkd = (FtpWebRequest)WebRequest.Create("ftp://" + Adres + "/" + firma);
-            mkd.Credentials = new NetworkCredential(Login, Haslo);
-            mkd.Method = WebRequestMethods.Ftp.MakeDirectory;
-            mkd.GetResponse().Close();
-        }
-
-        /// <summary>Writes the six files that a branch sends, plus one that it must leave out.</summary>
+        /// <summary>Writes the six files that a branch sends for 2024, plus one that it must leave out.</summary>
         static void StanyOddzialu(string folder)
         {
             var rnd = new Random();
-            foreach (var plik in Dane.Select(p => Path.Combine("FIRMA_1", "WINP-DATA", p)).Concat(Magazyn.Select(p => Path.Combine("FIRMA_1", "WINP-MAG", "#2012", p))).Concat(new[] { Path.Combine("FIRMA_1", "WINP-DATA", "INNY.DBF") }))
+            foreach (var plik in Dane.Select(p => Path.Combine("FIRMA_1", "WINP-DATA", p)).Concat(Magazyn.Select(p => Path.Combine("FIRMA_1", "WINP-MAG", "#2024", p))).Concat(new[] { Path.Combine("FIRMA_1", "WINP-DATA", "INNY.DBF") }))
             {
                 var bajty = new byte[3000 + rnd.Next(3000)];
                 rnd.NextBytes(bajty);
                 Directory.CreateDirectory(Path.Combine(folder, Path.GetDirectoryName(plik)));
                 File.WriteAllBytes(Path.Combine(folder, plik), bajty);
             }
+        }
+
+        /// <summary>Puts head office's marker on the server, as while it receives.</summary>
+        static void Wgraj(string sciezka)
+        {
+            var stor = (FtpWebRequest)WebRequest.Create("ftp://" + Adres + "/" + sciezka);
+            stor.Credentials = new NetworkCredential(Login, Haslo);
+            stor.Method = WebRequestMethods.Ftp.UploadFile;
+            using (var strumien = stor.GetRequestStream())
+                strumien.WriteByte(1);
+            stor.GetResponse().Close();
         }
 
         static bool NaSerwerze(string sciezka)
@@ -79,7 +82,6 @@ namespace zentarel.Tests
         [Fact]
         public void Zalozenie_oddzialu_raz()
         {
-            ZalozFirme();
             var komponent = Komponent(NowyFolder());
             Assert.True(komponent.zaloz_oddzial(Login, Haslo, Adres, firma, "B1"));
             Assert.False(komponent.zaloz_oddzial(Login, Haslo, Adres, firma, "B1"));
@@ -88,7 +90,6 @@ namespace zentarel.Tests
         [Fact]
         public void Lista_oddzialow_i_0_dla_nieznanej_firmy()
         {
-            ZalozFirme();
             var komponent = Komponent(NowyFolder());
             komponent.zaloz_oddzial(Login, Haslo, Adres, firma, "B2");
             komponent.zaloz_oddzial(Login, Haslo, Adres, firma, "B1");
@@ -109,7 +110,11 @@ namespace zentarel.Tests
             foreach (var p in Dane)
                 Assert.Equal(File.ReadAllBytes(Path.Combine(oddzial, "FIRMA_1", "WINP-DATA", p)), File.ReadAllBytes(Path.Combine(centrala, "Oddzialy", "B1", "WINP-DATA", p)));
             foreach (var p in Magazyn)
-                Assert.Equal(File.ReadAllBytes(Path.Combine(oddzial, "FIRMA_1", "WINP-MAG", "#2012", p)), File.ReadAllBytes(Path.Combine(centrala, "Oddzialy", "B1", "WINP-MAG", "#2024", p)));
+                Assert.Equal(File.ReadAllBytes(Path.Combine(oddzial, "FIRMA_1", "WINP-MAG", "#2024", p)), File.ReadAllBytes(Path.Combine(centrala, "Oddzialy", "B1", "WINP-MAG", "#2024", p)));
+            Assert.False(NaSerwerze(firma + "/B1/OK_odb.xml"));
+
+            // B1 has not sent 2023's stock: the download fails, and head office still takes its marker back.
+            Assert.Equal("0", Komponent(centrala).odbierz_stany_podglad_wszystkie(Login, Haslo, Adres, firma, "B1", "2023"));
             Assert.False(NaSerwerze(firma + "/B1/OK_odb.xml"));
         }
 
@@ -118,15 +123,18 @@ namespace zentarel.Tests
         {
             string oddzial = NowyFolder(), centrala = NowyFolder();
             StanyOddzialu(oddzial);
-            ZalozFirme();
             Komponent(centrala).zaloz_oddzial(Login, Haslo, Adres, firma, "B1");
             Komponent(oddzial).zaloz_oddzial(Login, Haslo, Adres, firma, "B2");
 
-            // B1 has not sent, so head office stops there and leaves its OK_odb.xml in B2.
-            Assert.Equal("2", Komponent(centrala).odbierz_stany_podglad_wszystkie(Login, Haslo, Adres, firma, "B2", "2024"));
-            Assert.True(NaSerwerze(firma + "/B2/OK_odb.xml"));
+            // While head office receives, its OK_odb.xml in B2 keeps B2 from sending.
+            Wgraj(firma + "/B2/OK_odb.xml");
             Assert.Equal("2", Komponent(oddzial).wyslij_stany_podglad(Login, Haslo, Adres, firma, "B2", "2024"));
             Assert.False(NaSerwerze(firma + "/B2/WINP-DATA/KARJED.DBF"));
+
+            // B1 has not sent, so head office stops there and takes its OK_odb.xml back: B2 can send.
+            Assert.Equal("2", Komponent(centrala).odbierz_stany_podglad_wszystkie(Login, Haslo, Adres, firma, "B2", "2024"));
+            Assert.False(NaSerwerze(firma + "/B2/OK_odb.xml"));
+            Assert.Equal("1", Komponent(oddzial).wyslij_stany_podglad(Login, Haslo, Adres, firma, "B2", "2024"));
         }
     }
 }
