@@ -71,7 +71,8 @@ namespace bridano
             }
             else
             {
-                // The firm's folder must exist before the branch's; creating an existing one fails quietly.
+                // The firm's folder must exist before the branch's; creating an existing one fails
+                // quietly.
                 zaloz_katalog(@"ftp://" + ftp_adres, firma_nr_klienta);
                 zaloz_katalog(@"ftp://" + ftp_adres + @"/" + firma_nr_klienta, oddzial_klienta);
                 return true;
@@ -550,8 +551,8 @@ namespace bridano
         /// <summary>
         /// Branch send. Returns "2" without uploading when head office's OK_odb.xml is present, "1"
         /// when every file and the marker were uploaded, "0" when an upload fails or the local copy
-        /// or folder setup throws. OK_wys.xml is removed first and uploaded last, so head office only
-        /// sees it once the data files have been sent.
+        /// or folder setup throws. OK_wys.xml is removed first and uploaded last, so head office
+        /// only sees it once the data files have been sent.
         /// </summary>
         public string wyslij_stany_podglad(string login, string haslo, string adres_ftp, string firma_nr_klienta, string oddzial_klienta, string rok)
         {
