@@ -13,117 +13,113 @@ namespace zentarel.allegro.webapi
             // Plain delegate += with no lock or Interlocked, unlike a field-like event. Subscribe
             // and unsubscribe from one thread, such as the UI thread, or a concurrent change can
             // be lost.
-            add { bi += value; }
+            add { doFindProductByNameCompletedEvent += value; }
             // Removing a handler that was never added leaves the list unchanged. Removing the last
             // one sets the field to null, so whatever raises this event has to check for null
             // before invoking.
-            remove { bi -= value; }
+            remove { doFindProductByNameCompletedEvent -= value; }
         }
 
         public event doFinishItemCompletedEventHandler doFinishItemCompleted
         {
-            add { bj += value; }
-            remove { bj -= value; }
+            add { doFinishItemCompletedEvent += value; }
+            remove { doFinishItemCompletedEvent -= value; }
         }
 
         public event doFinishItemsCompletedEventHandler doFinishItemsCompleted
         {
-            add { bk += value; }
-            remove { bk -= value; }
+            add { doFinishItemsCompletedEvent += value; }
+            remove { doFinishItemsCompletedEvent -= value; }
         }
 
         public event doGetAdminUserLicenceDateCompletedEventHandler doGetAdminUserLicenceDateCompleted
         {
-            add { bl += value; }
-            remove { bl -= value; }
+            add { doGetAdminUserLicenceDateCompletedEvent += value; }
+            remove { doGetAdminUserLicenceDateCompletedEvent -= value; }
         }
 
         public event doGetBidItem2CompletedEventHandler doGetBidItem2Completed
         {
-            add { bm += value; }
-            remove { bm -= value; }
+            add { doGetBidItem2CompletedEvent += value; }
+            remove { doGetBidItem2CompletedEvent -= value; }
         }
 
         public event doGetBlackListUsersCompletedEventHandler doGetBlackListUsersCompleted
         {
-            add { bn += value; }
-            remove { bn -= value; }
+            add { doGetBlackListUsersCompletedEvent += value; }
+            remove { doGetBlackListUsersCompletedEvent -= value; }
         }
 
         public event doGetCategoryPathCompletedEventHandler doGetCategoryPathCompleted
         {
-            add { bo += value; }
-            remove { bo -= value; }
+            add { doGetCategoryPathCompletedEvent += value; }
+            remove { doGetCategoryPathCompletedEvent -= value; }
         }
 
         public event doGetCatsDataCompletedEventHandler doGetCatsDataCompleted
         {
-            add { bp += value; }
-            remove { bp -= value; }
+            add { doGetCatsDataCompletedEvent += value; }
+            remove { doGetCatsDataCompletedEvent -= value; }
         }
 
         public event doGetCatsDataCountCompletedEventHandler doGetCatsDataCountCompleted
         {
-            add { bq += value; }
-            remove { bq -= value; }
+            add { doGetCatsDataCountCompletedEvent += value; }
+            remove { doGetCatsDataCountCompletedEvent -= value; }
         }
 
         public event doGetCatsDataLimitCompletedEventHandler doGetCatsDataLimitCompleted
         {
-            add { br += value; }
-            remove { br -= value; }
+            add { doGetCatsDataLimitCompletedEvent += value; }
+            remove { doGetCatsDataLimitCompletedEvent -= value; }
         }
 
         public event doGetCountriesCompletedEventHandler doGetCountriesCompleted
         {
-            add { bs += value; }
-            remove { bs -= value; }
+            add { doGetCountriesCompletedEvent += value; }
+            remove { doGetCountriesCompletedEvent -= value; }
         }
 
         public event doGetDealsCompletedEventHandler doGetDealsCompleted
         {
-            add { bt += value; }
-            remove { bt -= value; }
+            add { doGetDealsCompletedEvent += value; }
+            remove { doGetDealsCompletedEvent -= value; }
         }
 
         public event doGetFavouriteCategoriesCompletedEventHandler doGetFavouriteCategoriesCompleted
         {
-            add { bu += value; }
-            remove { bu -= value; }
+            add { doGetFavouriteCategoriesCompletedEvent += value; }
+            remove { doGetFavouriteCategoriesCompletedEvent -= value; }
         }
 
         public event doGetFavouriteSellersCompletedEventHandler doGetFavouriteSellersCompleted
         {
-            add { bv += value; }
-            remove { bv -= value; }
+            add { doGetFavouriteSellersCompletedEvent += value; }
+            remove { doGetFavouriteSellersCompletedEvent -= value; }
         }
 
         public event doGetFeedbackCompletedEventHandler doGetFeedbackCompleted
         {
-            add { bw += value; }
-            remove { bw -= value; }
+            add { doGetFeedbackCompletedEvent += value; }
+            remove { doGetFeedbackCompletedEvent -= value; }
         }
 
         public event doGetFilledPostBuyFormsCompletedEventHandler doGetFilledPostBuyFormsCompleted
         {
-            add { bx += value; }
-            remove { bx -= value; }
+            add { doGetFilledPostBuyFormsCompletedEvent += value; }
+            remove { doGetFilledPostBuyFormsCompletedEvent -= value; }
         }
 
-        /// <summary>
-        /// The field names skip from bx to bz here. Keep each event paired with its existing field
-        /// rather than renaming by sequence.
-        /// </summary>
         public event doGetItemFieldsCompletedEventHandler doGetItemFieldsCompleted
         {
-            add { bz += value; }
-            remove { bz -= value; }
+            add { doGetItemFieldsCompletedEvent += value; }
+            remove { doGetItemFieldsCompletedEvent -= value; }
         }
 
         public event doGetItemTemplatesCompletedEventHandler doGetItemTemplatesCompleted
         {
-            add { ca += value; }
-            remove { ca -= value; }
+            add { doGetItemTemplatesCompletedEvent += value; }
+            remove { doGetItemTemplatesCompletedEvent -= value; }
         }
 
         /// <summary>
@@ -132,8 +128,8 @@ namespace zentarel.allegro.webapi
         /// </summary>
         public event doGetItemsImagesCompletedEventHandler doGetItemsImagesCompleted
         {
-            add { cb += value; }
-            remove { cb -= value; }
+            add { doGetItemsImagesCompletedEvent += value; }
+            remove { doGetItemsImagesCompletedEvent -= value; }
         }
     }
 }

@@ -3,97 +3,97 @@ using System.Xml.Serialization;
 namespace zentarel.allegro.webapi {
     public partial class AllegroWebApiService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <summary>
-        /// Each event accessor forwards to a private delegate field with a one- or two-letter name,
-        /// so subscribers are combined with += and dropped with -= on that field rather than on a
+        /// Each event accessor forwards to a private delegate field named after the event, so
+        /// subscribers are combined with += and dropped with -= on that field rather than on a
         /// compiler-generated backing field.
         /// </summary>
         public event doMyFeedback2CompletedEventHandler doMyFeedback2Completed {
             // The add accessor takes no lock, so subscribing from several threads at once can lose
             // a handler; subscribe on the thread that owns the client.
-            add { fc += value; }
+            add { doMyFeedback2CompletedEvent += value; }
             // Removing a handler that was never added leaves the field unchanged, and removing the
             // last one sets it to null, so raising code must check for null first.
-            remove { fc -= value; }
+            remove { doMyFeedback2CompletedEvent -= value; }
         }
         /// <summary>
         /// Each event has its own field; pairing an event with the wrong field would route its
         /// completions to another operation's subscribers.
         /// </summary>
         public event doMyFeedback2LimitCompletedEventHandler doMyFeedback2LimitCompleted {
-            add { fd += value; }
-            remove { fd -= value; }
+            add { doMyFeedback2LimitCompletedEvent += value; }
+            remove { doMyFeedback2LimitCompletedEvent -= value; }
         }
         public event doNewAuctionCompletedEventHandler doNewAuctionCompleted {
-            add { fe += value; }
-            remove { fe -= value; }
+            add { doNewAuctionCompletedEvent += value; }
+            remove { doNewAuctionCompletedEvent -= value; }
         }
         public event doNewAuctionExtCompletedEventHandler doNewAuctionExtCompleted {
-            add { ff += value; }
-            remove { ff -= value; }
+            add { doNewAuctionExtCompletedEvent += value; }
+            remove { doNewAuctionExtCompletedEvent -= value; }
         }
         public event doQueryAllSysStatusCompletedEventHandler doQueryAllSysStatusCompleted {
-            add { fg += value; }
-            remove { fg -= value; }
+            add { doQueryAllSysStatusCompletedEvent += value; }
+            remove { doQueryAllSysStatusCompletedEvent -= value; }
         }
         public event doQuerySysStatusCompletedEventHandler doQuerySysStatusCompleted {
-            add { fh += value; }
-            remove { fh -= value; }
+            add { doQuerySysStatusCompletedEvent += value; }
+            remove { doQuerySysStatusCompletedEvent -= value; }
         }
         public event doRemoveFromBlackListCompletedEventHandler doRemoveFromBlackListCompleted {
-            add { fi += value; }
-            remove { fi -= value; }
+            add { doRemoveFromBlackListCompletedEvent += value; }
+            remove { doRemoveFromBlackListCompletedEvent -= value; }
         }
         public event doRemoveFromWatchListCompletedEventHandler doRemoveFromWatchListCompleted {
-            add { fj += value; }
-            remove { fj -= value; }
+            add { doRemoveFromWatchListCompletedEvent += value; }
+            remove { doRemoveFromWatchListCompletedEvent -= value; }
         }
         public event doRemoveItemTemplatesCompletedEventHandler doRemoveItemTemplatesCompleted {
-            add { fk += value; }
-            remove { fk -= value; }
+            add { doRemoveItemTemplatesCompletedEvent += value; }
+            remove { doRemoveItemTemplatesCompletedEvent -= value; }
         }
         public event doRequestCancelBidCompletedEventHandler doRequestCancelBidCompleted {
-            add { fl += value; }
-            remove { fl -= value; }
+            add { doRequestCancelBidCompletedEvent += value; }
+            remove { doRequestCancelBidCompletedEvent -= value; }
         }
         public event doRequestPayoutCompletedEventHandler doRequestPayoutCompleted {
-            add { fm += value; }
-            remove { fm -= value; }
+            add { doRequestPayoutCompletedEvent += value; }
+            remove { doRequestPayoutCompletedEvent -= value; }
         }
         public event doRequestSurchargeCompletedEventHandler doRequestSurchargeCompleted {
-            add { fn += value; }
-            remove { fn -= value; }
+            add { doRequestSurchargeCompletedEvent += value; }
+            remove { doRequestSurchargeCompletedEvent -= value; }
         }
         /// <summary>
         /// Subscribe before starting the asynchronous call, since a completion that arrives with no
         /// handler attached is not delivered later.
         /// </summary>
         public event doSearchCompletedEventHandler doSearchCompleted {
-            add { fo += value; }
-            remove { fo -= value; }
+            add { doSearchCompletedEvent += value; }
+            remove { doSearchCompletedEvent -= value; }
         }
         public event doSellSomeAgainCompletedEventHandler doSellSomeAgainCompleted {
-            add { fp += value; }
-            remove { fp -= value; }
+            add { doSellSomeAgainCompletedEvent += value; }
+            remove { doSellSomeAgainCompletedEvent -= value; }
         }
         public event doSellSomeAgainInShopCompletedEventHandler doSellSomeAgainInShopCompleted {
-            add { fq += value; }
-            remove { fq -= value; }
+            add { doSellSomeAgainInShopCompletedEvent += value; }
+            remove { doSellSomeAgainInShopCompletedEvent -= value; }
         }
         public event doSendEmailToUserCompletedEventHandler doSendEmailToUserCompleted {
-            add { fr += value; }
-            remove { fr -= value; }
+            add { doSendEmailToUserCompletedEvent += value; }
+            remove { doSendEmailToUserCompletedEvent -= value; }
         }
         public event doSendPostBuyFormCompletedEventHandler doSendPostBuyFormCompleted {
-            add { fs += value; }
-            remove { fs -= value; }
+            add { doSendPostBuyFormCompletedEvent += value; }
+            remove { doSendPostBuyFormCompletedEvent -= value; }
         }
         public event doSendRefundFormsCompletedEventHandler doSendRefundFormsCompleted {
-            add { ft += value; }
-            remove { ft -= value; }
+            add { doSendRefundFormsCompletedEvent += value; }
+            remove { doSendRefundFormsCompletedEvent -= value; }
         }
         public event doSendReminderMessagesCompletedEventHandler doSendReminderMessagesCompleted {
-            add { fu += value; }
-            remove { fu -= value; }
+            add { doSendReminderMessagesCompletedEvent += value; }
+            remove { doSendReminderMessagesCompletedEvent -= value; }
         }
     }
 }

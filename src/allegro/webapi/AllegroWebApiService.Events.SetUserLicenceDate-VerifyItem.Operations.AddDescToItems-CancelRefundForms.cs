@@ -11,50 +11,50 @@ namespace zentarel.allegro.webapi {
         
         /// <remarks/>
         public event doSetUserLicenceDateCompletedEventHandler doSetUserLicenceDateCompleted {
-            add { this.fv += value; }
-            remove { this.fv -= value; }
+            add { this.doSetUserLicenceDateCompletedEvent += value; }
+            remove { this.doSetUserLicenceDateCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event doShowCatCompletedEventHandler doShowCatCompleted {
-            add { this.fw += value; }
-            remove { this.fw -= value; }
+            add { this.doShowCatCompletedEvent += value; }
+            remove { this.doShowCatCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event doShowItemInfoCompletedEventHandler doShowItemInfoCompleted {
-            add { this.fx += value; }
-            remove { this.fx -= value; }
+            add { this.doShowItemInfoCompletedEvent += value; }
+            remove { this.doShowItemInfoCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event doShowItemInfoExtCompletedEventHandler doShowItemInfoExtCompleted {
-            add { this.fy += value; }
-            remove { this.fy -= value; }
+            add { this.doShowItemInfoExtCompletedEvent += value; }
+            remove { this.doShowItemInfoExtCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event doShowUserCompletedEventHandler doShowUserCompleted {
-            add { this.fz += value; }
-            remove { this.fz -= value; }
+            add { this.doShowUserCompletedEvent += value; }
+            remove { this.doShowUserCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event doShowUserPageCompletedEventHandler doShowUserPageCompleted {
-            add { this.ga += value; }
-            remove { this.ga -= value; }
+            add { this.doShowUserPageCompletedEvent += value; }
+            remove { this.doShowUserPageCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event doTranslateProductIDCompletedEventHandler doTranslateProductIDCompleted {
-            add { this.gb += value; }
-            remove { this.gb -= value; }
+            add { this.doTranslateProductIDCompletedEvent += value; }
+            remove { this.doTranslateProductIDCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event doVerifyItemCompletedEventHandler doVerifyItemCompleted {
-            add { this.gc += value; }
-            remove { this.gc -= value; }
+            add { this.doVerifyItemCompletedEvent += value; }
+            remove { this.doVerifyItemCompletedEvent -= value; }
         }
 
         /// <remarks/>

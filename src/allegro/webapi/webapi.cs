@@ -37,43 +37,43 @@ namespace zentarel.allegro.webapi {
         
         private System.Threading.SendOrPostCallback doFeedbackManyOperationCompleted;
         
-        private doFindProductByNameCompletedEventHandler bi;
+        private doFindProductByNameCompletedEventHandler doFindProductByNameCompletedEvent;
         
-        private doFinishItemCompletedEventHandler bj;
+        private doFinishItemCompletedEventHandler doFinishItemCompletedEvent;
         
-        private doFinishItemsCompletedEventHandler bk;
+        private doFinishItemsCompletedEventHandler doFinishItemsCompletedEvent;
         
-        private doGetAdminUserLicenceDateCompletedEventHandler bl;
+        private doGetAdminUserLicenceDateCompletedEventHandler doGetAdminUserLicenceDateCompletedEvent;
         
-        private doGetBidItem2CompletedEventHandler bm;
+        private doGetBidItem2CompletedEventHandler doGetBidItem2CompletedEvent;
         
-        private doGetBlackListUsersCompletedEventHandler bn;
+        private doGetBlackListUsersCompletedEventHandler doGetBlackListUsersCompletedEvent;
         
-        private doGetCategoryPathCompletedEventHandler bo;
+        private doGetCategoryPathCompletedEventHandler doGetCategoryPathCompletedEvent;
         
-        private doGetCatsDataCompletedEventHandler bp;
+        private doGetCatsDataCompletedEventHandler doGetCatsDataCompletedEvent;
         
-        private doGetCatsDataCountCompletedEventHandler bq;
+        private doGetCatsDataCountCompletedEventHandler doGetCatsDataCountCompletedEvent;
         
-        private doGetCatsDataLimitCompletedEventHandler br;
+        private doGetCatsDataLimitCompletedEventHandler doGetCatsDataLimitCompletedEvent;
         
-        private doGetCountriesCompletedEventHandler bs;
+        private doGetCountriesCompletedEventHandler doGetCountriesCompletedEvent;
         
-        private doGetDealsCompletedEventHandler bt;
+        private doGetDealsCompletedEventHandler doGetDealsCompletedEvent;
         
-        private doGetFavouriteCategoriesCompletedEventHandler bu;
+        private doGetFavouriteCategoriesCompletedEventHandler doGetFavouriteCategoriesCompletedEvent;
         
-        private doGetFavouriteSellersCompletedEventHandler bv;
+        private doGetFavouriteSellersCompletedEventHandler doGetFavouriteSellersCompletedEvent;
         
-        private doGetFeedbackCompletedEventHandler bw;
+        private doGetFeedbackCompletedEventHandler doGetFeedbackCompletedEvent;
         
-        private doGetFilledPostBuyFormsCompletedEventHandler bx;
+        private doGetFilledPostBuyFormsCompletedEventHandler doGetFilledPostBuyFormsCompletedEvent;
         
-        private doGetItemFieldsCompletedEventHandler bz;
+        private doGetItemFieldsCompletedEventHandler doGetItemFieldsCompletedEvent;
         
-        private doGetItemTemplatesCompletedEventHandler ca;
+        private doGetItemTemplatesCompletedEventHandler doGetItemTemplatesCompletedEvent;
         
-        private doGetItemsImagesCompletedEventHandler cb;
+        private doGetItemsImagesCompletedEventHandler doGetItemsImagesCompletedEvent;
         
         private doGetMyWatchedItemsCompletedEventHandler cv;
         
@@ -149,59 +149,59 @@ namespace zentarel.allegro.webapi {
         
         private doMyContactCompletedEventHandler fb;
         
-        private doMyFeedback2CompletedEventHandler fc;
+        private doMyFeedback2CompletedEventHandler doMyFeedback2CompletedEvent;
         
-        private doMyFeedback2LimitCompletedEventHandler fd;
+        private doMyFeedback2LimitCompletedEventHandler doMyFeedback2LimitCompletedEvent;
         
-        private doNewAuctionCompletedEventHandler fe;
+        private doNewAuctionCompletedEventHandler doNewAuctionCompletedEvent;
         
-        private doNewAuctionExtCompletedEventHandler ff;
+        private doNewAuctionExtCompletedEventHandler doNewAuctionExtCompletedEvent;
         
-        private doQueryAllSysStatusCompletedEventHandler fg;
+        private doQueryAllSysStatusCompletedEventHandler doQueryAllSysStatusCompletedEvent;
         
-        private doQuerySysStatusCompletedEventHandler fh;
+        private doQuerySysStatusCompletedEventHandler doQuerySysStatusCompletedEvent;
         
-        private doRemoveFromBlackListCompletedEventHandler fi;
+        private doRemoveFromBlackListCompletedEventHandler doRemoveFromBlackListCompletedEvent;
         
-        private doRemoveFromWatchListCompletedEventHandler fj;
+        private doRemoveFromWatchListCompletedEventHandler doRemoveFromWatchListCompletedEvent;
         
-        private doRemoveItemTemplatesCompletedEventHandler fk;
+        private doRemoveItemTemplatesCompletedEventHandler doRemoveItemTemplatesCompletedEvent;
         
-        private doRequestCancelBidCompletedEventHandler fl;
+        private doRequestCancelBidCompletedEventHandler doRequestCancelBidCompletedEvent;
         
-        private doRequestPayoutCompletedEventHandler fm;
+        private doRequestPayoutCompletedEventHandler doRequestPayoutCompletedEvent;
         
-        private doRequestSurchargeCompletedEventHandler fn;
+        private doRequestSurchargeCompletedEventHandler doRequestSurchargeCompletedEvent;
         
-        private doSearchCompletedEventHandler fo;
+        private doSearchCompletedEventHandler doSearchCompletedEvent;
         
-        private doSellSomeAgainCompletedEventHandler fp;
+        private doSellSomeAgainCompletedEventHandler doSellSomeAgainCompletedEvent;
         
-        private doSellSomeAgainInShopCompletedEventHandler fq;
+        private doSellSomeAgainInShopCompletedEventHandler doSellSomeAgainInShopCompletedEvent;
         
-        private doSendEmailToUserCompletedEventHandler fr;
+        private doSendEmailToUserCompletedEventHandler doSendEmailToUserCompletedEvent;
         
-        private doSendPostBuyFormCompletedEventHandler fs;
+        private doSendPostBuyFormCompletedEventHandler doSendPostBuyFormCompletedEvent;
         
-        private doSendRefundFormsCompletedEventHandler ft;
+        private doSendRefundFormsCompletedEventHandler doSendRefundFormsCompletedEvent;
         
-        private doSendReminderMessagesCompletedEventHandler fu;
+        private doSendReminderMessagesCompletedEventHandler doSendReminderMessagesCompletedEvent;
         
-        private doSetUserLicenceDateCompletedEventHandler fv;
+        private doSetUserLicenceDateCompletedEventHandler doSetUserLicenceDateCompletedEvent;
         
-        private doShowCatCompletedEventHandler fw;
+        private doShowCatCompletedEventHandler doShowCatCompletedEvent;
         
-        private doShowItemInfoCompletedEventHandler fx;
+        private doShowItemInfoCompletedEventHandler doShowItemInfoCompletedEvent;
         
-        private doShowItemInfoExtCompletedEventHandler fy;
+        private doShowItemInfoExtCompletedEventHandler doShowItemInfoExtCompletedEvent;
         
-        private doShowUserCompletedEventHandler fz;
+        private doShowUserCompletedEventHandler doShowUserCompletedEvent;
         
-        private doShowUserPageCompletedEventHandler ga;
+        private doShowUserPageCompletedEventHandler doShowUserPageCompletedEvent;
         
-        private doTranslateProductIDCompletedEventHandler gb;
+        private doTranslateProductIDCompletedEventHandler doTranslateProductIDCompletedEvent;
         
-        private doVerifyItemCompletedEventHandler gc;
+        private doVerifyItemCompletedEventHandler doVerifyItemCompletedEvent;
         
         private doAddDescToItemsCompletedEventHandler an;
         
