@@ -348,8 +348,7 @@ namespace bridano
                     response.Close();
 
                 }
-                string[] pusta = null;
-                return pusta;
+                return null;
             }
         }
 
